@@ -67,7 +67,7 @@ namespace Foundation
 
 		public IntPtr SuperHandle => super != IntPtr.Zero ? super : super = Native.SuperOf (Handle);
 
-		protected bool IsDirectBinding { get; set; } = true;
+		protected bool IsDirectBinding { get; set; }
 
 		public virtual IntPtr ClassHandle => Class.GetHandle ("NSObject");
 

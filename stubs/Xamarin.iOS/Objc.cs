@@ -47,7 +47,8 @@ namespace Objc
 			.ToDictionary (t => t.GetCustomAttribute<NativeClassAttribute> ().Name);
 		static readonly Dictionary<string, Type> managedTypes = new ();
 		static readonly ConditionalWeakTable<object, NSObject> peers = new ();
-		static readonly ConcurrentDictionary<(Type, string, bool), MethodInfo> methods = new (), routes = new ();
+		static readonly ConcurrentDictionary<(Type, string, bool), MethodInfo> methods = new ();
+		static readonly ConcurrentDictionary<(Type, string), MethodInfo> routes = new ();
 
 		// The handle of a native object; one is made the first time the object is handed out.
 		public static IntPtr Handle (object obj)
@@ -166,12 +167,15 @@ namespace Objc
 		{
 			if (receiver is Super super)
 				receiver = super.Receiver;
-			else if (Route (receiver, selector) is MethodInfo m)
-				return Call (m, Peer (Handle (receiver), typeof (NSObject)), args);
+			else if (PeerOf (receiver) is NSObject peer && Route (peer, selector) is MethodInfo m)
+				return Call (m, peer, args);
 			return Call (Find (receiver, selector) ?? throw new InvalidOperationException ($"unrecognized selector {selector} sent to {receiver}"), receiver, args);
 		}
 
-		public static bool RespondsTo (object obj, string selector) => Route (obj, selector) != null || Find (obj, selector) != null;
+		public static bool RespondsTo (object obj, string selector) =>
+			PeerOf (obj) is NSObject peer && Route (peer, selector) != null || Find (obj, selector) != null;
+
+		static NSObject PeerOf (object obj) => obj != null && peers.TryGetValue (obj, out var peer) ? peer : null;
 
 		static MethodInfo Find (object obj, string selector)
 		{
@@ -182,15 +186,11 @@ namespace Objc
 
 		// The managed peer's method for a selector: the most derived one with that [Export], if it is declared
 		// in the user's own type (neither a wrapper nor a [Model], so an optional method left alone is not implemented).
-		static MethodInfo Route (object obj, string selector)
-		{
-			if (obj == null || !peers.TryGetValue (obj, out var peer))
-				return null;
-			return routes.GetOrAdd ((peer.GetType (), selector, false), k => k.Item1.GetMethods (Any | BindingFlags.Instance)
+		static MethodInfo Route (NSObject peer, string selector) =>
+			routes.GetOrAdd ((peer.GetType (), selector), k => k.Item1.GetMethods (Any | BindingFlags.Instance)
 				.FirstOrDefault (m => m.GetCustomAttribute<ExportAttribute> ()?.Selector == k.Item2
 					&& !m.DeclaringType.IsDefined (typeof (ModelAttribute), false)
 					&& m.DeclaringType.GetCustomAttribute<RegisterAttribute> (false) is not { IsWrapper: true }));
-		}
 
 		static object Call (MethodInfo m, object target, object[] args)
 		{
