@@ -37,6 +37,7 @@ static class Program {
 			Console.WriteLine ("  caught DataManException: " + e.Message);
 		}
 		CollectResults ();
+		IosDemo.Run ();
 	}
 
 	static void CollectResults ()
