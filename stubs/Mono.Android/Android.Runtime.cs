@@ -38,13 +38,11 @@ namespace Android.Runtime {
 		[FieldOffset (0)] byte z;
 		[FieldOffset (0)] int i;
 		[FieldOffset (0)] long j;
-		[FieldOffset (0)] double d;
 		[FieldOffset (0)] IntPtr l;
 
 		public JValue (bool value) : this () { z = value ? (byte) 1 : (byte) 0; }
 		public JValue (int value) : this () { i = value; }
 		public JValue (long value) : this () { j = value; }
-		public JValue (double value) : this () { d = value; }
 		public JValue (IntPtr value) : this () { l = value; }
 		public JValue (IJavaObject value) : this () { l = value == null ? IntPtr.Zero : value.Handle; }
 
@@ -54,7 +52,6 @@ namespace Android.Runtime {
 			case 'Z': return z != 0;
 			case 'I': return i;
 			case 'J': return j;
-			case 'D': return d;
 			case 'L': return Vm.Deref (l);
 			}
 			throw new NotSupportedException ("JValue kind " + kind);

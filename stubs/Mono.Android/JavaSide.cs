@@ -69,19 +69,10 @@ namespace JavaSide {
 			return set;
 		}
 
-		public static EnumSet copyOf (IEnumerable<Enum> items)
-		{
-			var set = new EnumSet ();
-			set.items.UnionWith (items);
-			return set;
-		}
-
 		public bool add (object e) => items.Add ((Enum) e);
 		public bool contains (object o) => o is Enum e && items.Contains (e);
 		public bool containsAll (EnumSet other) => items.IsSupersetOf (other.items);
 		public int size () => items.Count;
-		public IEnumerable<Enum> Items => items;
-		public override string ToString () => "[" + string.Join (", ", items) + "]";
 	}
 
 	/// <summary>Keys compare through equals and hashCode; entries keep the order they were put in.</summary>
@@ -89,21 +80,7 @@ namespace JavaSide {
 	public sealed class HashMap {
 		internal readonly Dictionary<object, object> entries = new Dictionary<object, object> ();
 
-		public object get (object key) => entries.TryGetValue (key, out var value) ? value : null;
-		public object put (object key, object value)
-		{
-			var old = get (key);
-			entries [key] = value;
-			return old;
-		}
-		public object remove (object key)
-		{
-			var old = get (key);
-			entries.Remove (key);
-			return old;
-		}
-		public int size () => entries.Count;
-		public IEnumerable<object> Keys => entries.Keys;
+		public void put (object key, object value) => entries [key] = value;
 		public IEnumerable<object> Values => entries.Values;
 	}
 
@@ -115,7 +92,6 @@ namespace JavaSide {
 		public long getTime () => time;
 		public override bool Equals (object obj) => obj is Date other && other.time == time;
 		public override int GetHashCode () => time.GetHashCode ();
-		public override string ToString () => DateTimeOffset.FromUnixTimeMilliseconds (time).ToString ("u");
 	}
 
 	[JavaClass ("java/lang/Runnable")]

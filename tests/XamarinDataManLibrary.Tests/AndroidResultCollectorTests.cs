@@ -28,6 +28,7 @@ namespace XamarinDataManLibrary.Tests {
 			var collector = new ResultCollector (reader, EnumSet.Of (types [0], types.Skip (1).ToArray ()), new InlineExecutor ());
 			collector.ComplexResultArrived += (s, e) => arrived.Add (e.P0);
 			collector.SimpleResultDropped += (s, e) => dropped.Add (e.P0);
+			collector.ResultTimeOut = 60000;
 			return collector;
 		}
 
@@ -45,7 +46,7 @@ namespace XamarinDataManLibrary.Tests {
 			collector.OnImageGraphicsArrived (reader, 7, "<svg/>");
 			collector.OnXmlStatisticsArrived (reader, "<statistics/>");
 			collector.OnCodeQualityDataArrived (reader, "grade A");
-			Assert.Equal (0, arrived.Count);
+			Assert.Empty (arrived);
 			collector.OnTrainingResultArrived (reader, "trained");
 
 			Assert.True (arrived.TryTake (out var result, Wait));
@@ -53,7 +54,7 @@ namespace XamarinDataManLibrary.Tests {
 			Assert.Equal (new [] { "READ_STRING:7=ABC-123", "READ_XML:7=<result id=\"7\"/>", "IMAGE_GRAPHICS:7=<svg/>", "XML_STATISTICS:7=<statistics/>", "CODE_QUALITY_DATA:7=grade A", "TRAINING_RESULTS:7=trained" },
 				Describe (result).Where (d => !d.StartsWith ("IMAGE:")));
 			Assert.Equal (640, ((Bitmap) result.SimpleResults.Single (r => r.ResultId.Type == ResultType.Image).Data).Width);
-			Assert.Equal (0, arrived.Count);
+			Assert.Empty (arrived);
 		}
 
 		[Fact]
@@ -66,7 +67,7 @@ namespace XamarinDataManLibrary.Tests {
 			collector.ParseAndStoreResponse (ResultType.ReadXml, 2, new Integer (42));
 			Assert.True (arrived.TryTake (out var result, Wait));
 			Assert.Equal (new [] { "READ_STRING:2=second", "READ_XML:2=42" }, Describe (result));
-			Assert.Equal (0, arrived.Count);
+			Assert.Empty (arrived);
 		}
 
 		[Fact]
@@ -79,7 +80,7 @@ namespace XamarinDataManLibrary.Tests {
 			Assert.True (dropped.TryTake (out var result, Wait));
 			Assert.Equal ("alone", result.DataAsString);
 			collector.OnXmlResultArrived (reader, 3, "<late/>");
-			Assert.Equal (0, arrived.Count);
+			Assert.Empty (arrived);
 		}
 
 		[Fact]
@@ -94,7 +95,7 @@ namespace XamarinDataManLibrary.Tests {
 			collector.OnXmlResultArrived (reader, 2, "<xml/>");
 			Assert.True (arrived.TryTake (out var complete, Wait));
 			Assert.Equal (new [] { "READ_STRING:2=new", "READ_XML:2=<xml/>" }, Describe (complete));
-			Assert.Equal (0, dropped.Count);
+			Assert.Empty (dropped);
 		}
 
 		[Fact]
@@ -104,13 +105,13 @@ namespace XamarinDataManLibrary.Tests {
 			collector.OnReadStringArrived (reader, 5, "cleared");
 			collector.ClearCachedResults ();
 			collector.OnXmlResultArrived (reader, 5, "<xml/>");
-			Assert.Equal (0, arrived.Count);
+			Assert.Empty (arrived);
 			collector.EmptyResultQueue ();
 			Assert.True (arrived.TryTake (out var result, Wait));
 			Assert.False (result.IsComplete);
 			Assert.Equal (new [] { "READ_XML:5=<xml/>" }, Describe (result));
 			collector.EmptyResultQueue ();
-			Assert.Equal (0, arrived.Count);
+			Assert.Empty (arrived);
 		}
 
 		[Fact]
@@ -122,7 +123,7 @@ namespace XamarinDataManLibrary.Tests {
 			collector.Release ();
 			collector.OnXmlResultArrived (reader, 6, "<xml/>");
 			Assert.False (dropped.TryTake (out _, TimeSpan.FromMilliseconds (300)));
-			Assert.Equal (0, arrived.Count);
+			Assert.Empty (arrived);
 		}
 
 		[Fact]
@@ -215,6 +216,24 @@ namespace XamarinDataManLibrary.Tests {
 			Assert.False (SimpleResultId.Equals (Id (ResultType.ReadString, 3), made.ResultId));
 			Assert.False (SimpleResultId.Equals (Id (ResultType.ReadXml, 2), made.ResultId));
 			Assert.False (SimpleResultId.Equals (null, made.ResultId));
+		}
+
+		class Tagged : SimpleResult {
+			public Tagged (ResultType type, int id) : base (type, id) {}
+			public override string DataAsString => "tagged " + base.DataAsString;
+		}
+
+		[Fact]
+		public void AManagedSubclassOverridesWhatJavaCalls ()
+		{
+			var tagged = new Tagged (ResultType.ReadString, 1);
+			tagged.SetData (new Integer (5), new Date (0));
+			Assert.Equal ("tagged 5", tagged.DataAsString);
+			var entry = new ComplexResultEntry ();
+			entry.AddSimpleResult (new SimpleResultEntry (tagged));
+			Assert.Same (tagged, ComplexResultEntry.ConvertToComplexResult (entry, true).SimpleResults [0]);
+			var getDataAsString = JNIEnv.GetMethodID (JNIEnv.FindClass ("com/cognex/mobile/barcode/sdk/resultcollector/SimpleResult"), "getDataAsString", "()Ljava/lang/String;");
+			Assert.Equal ("tagged 5", JNIEnv.GetString (JNIEnv.CallObjectMethod (tagged.Handle, getDataAsString), JniHandleOwnership.TransferLocalRef));
 		}
 	}
 }
