@@ -348,7 +348,15 @@ namespace Jvm {
 			return NewRef (value);
 		}
 
+		static readonly System.Collections.Concurrent.ConcurrentDictionary<(Type, string, string, bool), MethodInfo> connectors = new System.Collections.Concurrent.ConcurrentDictionary<(Type, string, string, bool), MethodInfo> ();
+
+		/// <summary>The handler getter named by the connector of a peer type's Java method, found once.</summary>
 		static MethodInfo Connector (Type peerType, string name, string signature, bool overriddenOnly)
+		{
+			return connectors.GetOrAdd ((peerType, name, signature, overriddenOnly), k => FindConnector (k.Item1, k.Item2, k.Item3, k.Item4));
+		}
+
+		static MethodInfo FindConnector (Type peerType, string name, string signature, bool overriddenOnly)
 		{
 			foreach (var method in peerType.GetMethods (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)) {
 				var declared = method.GetBaseDefinition ();
