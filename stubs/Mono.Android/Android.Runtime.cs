@@ -185,7 +185,7 @@ namespace Android.Runtime {
 			var value = Vm.Deref (instance);
 			if (value is PeerProxy || value.GetType () == typeof (object))
 				return;
-			var ctor = Vm.Member (GetMethodID (Vm.NewRef (Vm.ClassOf (value)), "<init>", jniCtorSignature));
+			var ctor = Vm.Member (Vm.MemberId (Vm.ClassOf (value), "<init>", jniCtorSignature, false, false));
 			Vm.Call (value, ctor, Vm.Arguments (jniCtorSignature, constructorParameters), true);
 		}
 		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature) => FinishCreateInstance (instance, jniCtorSignature, null);

@@ -8,7 +8,8 @@ using Android.Runtime;
 namespace Android.Content {
 	[Register ("android/content/Context", DoNotGenerateAcw=true)]
 	public class Context : Java.Lang.Object {
-		static IntPtr class_ref => JNIEnv.FindClass ("android/content/Context");
+		static IntPtr java_class_handle;
+		static IntPtr class_ref => JNIEnv.FindClass ("android/content/Context", ref java_class_handle);
 
 		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
@@ -29,7 +30,8 @@ namespace Android.Content {
 namespace Android.Graphics {
 	[Register ("android/graphics/Bitmap", DoNotGenerateAcw=true)]
 	public sealed class Bitmap : Java.Lang.Object {
-		static IntPtr class_ref => JNIEnv.FindClass ("android/graphics/Bitmap");
+		static IntPtr java_class_handle;
+		static IntPtr class_ref => JNIEnv.FindClass ("android/graphics/Bitmap", ref java_class_handle);
 
 		internal Bitmap (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 

@@ -104,7 +104,8 @@ namespace Java.Lang {
 
 	[Register ("java/lang/Integer", DoNotGenerateAcw=true)]
 	public sealed class Integer : Object {
-		static IntPtr class_ref => JNIEnv.FindClass ("java/lang/Integer");
+		static IntPtr java_class_handle;
+		static IntPtr class_ref => JNIEnv.FindClass ("java/lang/Integer", ref java_class_handle);
 
 		internal Integer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
@@ -141,7 +142,10 @@ namespace Java.Lang {
 			handle = Vm.Bind (this, value, transfer);
 		}
 
-		public override string Message => JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (Handle), "getMessage", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+		static IntPtr java_class_handle;
+		static IntPtr class_ref => JNIEnv.FindClass ("java/lang/Throwable", ref java_class_handle);
+
+		public override string Message => JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (class_ref, "getMessage", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 
 		public void Dispose ()
 		{
@@ -169,11 +173,14 @@ namespace Java.Lang {
 
 	[Register ("java/lang/Runnable", DoNotGenerateAcw=true)]
 	internal class IRunnableInvoker : Object, IRunnable {
+		static IntPtr java_class_handle;
+		static IntPtr class_ref => JNIEnv.FindClass ("java/lang/Runnable", ref java_class_handle);
+
 		public IRunnableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
 		public void Run ()
 		{
-			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (Handle), "run", "()V"));
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "run", "()V"));
 		}
 	}
 }

@@ -8,7 +8,8 @@ using Android.Runtime;
 namespace Java.Util {
 	[Register ("java/util/EnumSet", DoNotGenerateAcw=true)]
 	public class EnumSet : Java.Lang.Object {
-		static IntPtr class_ref => JNIEnv.FindClass ("java/util/EnumSet");
+		static IntPtr java_class_handle;
+		static IntPtr class_ref => JNIEnv.FindClass ("java/util/EnumSet", ref java_class_handle);
 
 		protected EnumSet (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
@@ -38,7 +39,8 @@ namespace Java.Util {
 
 	[Register ("java/util/Date", DoNotGenerateAcw=true)]
 	public class Date : Java.Lang.Object {
-		static IntPtr class_ref => JNIEnv.FindClass ("java/util/Date");
+		static IntPtr java_class_handle;
+		static IntPtr class_ref => JNIEnv.FindClass ("java/util/Date", ref java_class_handle);
 
 		protected Date (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
@@ -71,6 +73,9 @@ namespace Java.Util.Concurrent {
 
 	[Register ("java/util/concurrent/Executor", DoNotGenerateAcw=true)]
 	internal class IExecutorInvoker : Java.Lang.Object, IExecutor {
+		static IntPtr java_class_handle;
+		static IntPtr class_ref => JNIEnv.FindClass ("java/util/concurrent/Executor", ref java_class_handle);
+
 		public IExecutorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
 		static Delegate cb_execute;
@@ -89,7 +94,7 @@ namespace Java.Util.Concurrent {
 		{
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (command);
-			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (Handle), "execute", "(Ljava/lang/Runnable;)V"), __args);
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "execute", "(Ljava/lang/Runnable;)V"), __args);
 		}
 	}
 }

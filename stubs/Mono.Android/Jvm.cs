@@ -235,10 +235,26 @@ namespace Jvm {
 			return typeof (object);
 		}
 
-		// Members
+		// Members: as in Java, an id stays the same for a class's member, so it is found once.
+		static readonly Dictionary<(Type, string, string, bool, bool), IntPtr> memberIds = new Dictionary<(Type, string, string, bool, bool), IntPtr> ();
+
 		public static IntPtr MemberId (IntPtr cls, string name, string signature, bool isStatic, bool isField)
 		{
-			var type = Class (cls).Type;
+			return MemberId (Class (cls), name, signature, isStatic, isField);
+		}
+
+		internal static IntPtr MemberId (JClass cls, string name, string signature, bool isStatic, bool isField)
+		{
+			lock (gate) {
+				if (!memberIds.TryGetValue ((cls.Type, name, signature, isStatic, isField), out var id))
+					memberIds [(cls.Type, name, signature, isStatic, isField)] = id = FindMember (cls, name, signature, isStatic, isField);
+				return id;
+			}
+		}
+
+		static IntPtr FindMember (JClass cls, string name, string signature, bool isStatic, bool isField)
+		{
+			var type = cls.Type;
 			var flags = BindingFlags.Public | BindingFlags.FlattenHierarchy | (isStatic ? BindingFlags.Static : BindingFlags.Instance);
 			MemberInfo member;
 			if (isField)
@@ -248,7 +264,7 @@ namespace Jvm {
 			else
 				member = Methods (type, flags).FirstOrDefault (m => JavaMethodName (m) == name && !m.IsGenericMethodDefinition && Signature (m) == signature);
 			if (member == null)
-				throw new MissingMemberException (Class (cls).Name + "." + name + signature);
+				throw new MissingMemberException (cls.Name + "." + name + signature);
 			return NewRef (new JMember { Member = member, Name = name, Signature = signature });
 		}
 
