@@ -85,14 +85,12 @@ namespace MIBEBEX
 		[global::Foundation.ExportAttribute("dataManSystemWithCameraMode:previewOptions:nullablePreviewView:delegate:")]
 		public static CDMDataManSystem DataManSystemWithCameraMode (CDMCameraMode cameraMode, CDMPreviewOption previewOptions, global::UIKit.UIView previewView, CDMDataManSystemDelegate @delegate)
 		{
-			if (previewView == null)
-				throw new global::System.ArgumentNullException ("previewView");
 			if (@delegate == null)
 				throw new global::System.ArgumentNullException ("@delegate");
 			if (global::System.IntPtr.Size == 8)
-				return global::ObjCRuntime.Runtime.GetNSObject<CDMDataManSystem> (global::ApiDefinition.Messaging.IntPtr_objc_msgSend_Int64_Int64_IntPtr_IntPtr (class_ptr, global::ObjCRuntime.Selector.GetHandle ("dataManSystemWithCameraMode:previewOptions:nullablePreviewView:delegate:"), (long) cameraMode, (long) previewOptions, previewView.Handle, @delegate.Handle));
+				return global::ObjCRuntime.Runtime.GetNSObject<CDMDataManSystem> (global::ApiDefinition.Messaging.IntPtr_objc_msgSend_Int64_Int64_IntPtr_IntPtr (class_ptr, global::ObjCRuntime.Selector.GetHandle ("dataManSystemWithCameraMode:previewOptions:nullablePreviewView:delegate:"), (long) cameraMode, (long) previewOptions, previewView == null ? global::System.IntPtr.Zero : previewView.Handle, @delegate.Handle));
 			else
-				return global::ObjCRuntime.Runtime.GetNSObject<CDMDataManSystem> (global::ApiDefinition.Messaging.IntPtr_objc_msgSend_int_int_IntPtr_IntPtr (class_ptr, global::ObjCRuntime.Selector.GetHandle ("dataManSystemWithCameraMode:previewOptions:nullablePreviewView:delegate:"), (int) (long) cameraMode, (int) (long) previewOptions, previewView.Handle, @delegate.Handle));
+				return global::ObjCRuntime.Runtime.GetNSObject<CDMDataManSystem> (global::ApiDefinition.Messaging.IntPtr_objc_msgSend_int_int_IntPtr_IntPtr (class_ptr, global::ObjCRuntime.Selector.GetHandle ("dataManSystemWithCameraMode:previewOptions:nullablePreviewView:delegate:"), (int) (long) cameraMode, (int) (long) previewOptions, previewView == null ? global::System.IntPtr.Zero : previewView.Handle, @delegate.Handle));
 		}
 
 		[global::Foundation.ExportAttribute("dataManSystemWithHostname:port:delegate:")]

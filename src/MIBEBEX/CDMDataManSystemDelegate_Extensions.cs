@@ -36,7 +36,10 @@ namespace MIBEBEX
 				throw new ArgumentNullException ("dataManSystem");
 			if (xml == null)
 				throw new ArgumentNullException ("xml");
-			global::ApiDefinition.Messaging.void_objc_msgSend_IntPtr_IntPtr_int (((INativeObject) This).Handle, Selector.GetHandle ("dataManSystem:didReceiveXmlResult:withId:"), dataManSystem.Handle, xml.Handle, resultId);
+			if (IntPtr.Size == 8)
+				global::ApiDefinition.Messaging.void_objc_msgSend_IntPtr_IntPtr_Int64 (((INativeObject) This).Handle, Selector.GetHandle ("dataManSystem:didReceiveXmlResult:withId:"), dataManSystem.Handle, xml.Handle, (long) resultId);
+			else
+				global::ApiDefinition.Messaging.void_objc_msgSend_IntPtr_IntPtr_int (((INativeObject) This).Handle, Selector.GetHandle ("dataManSystem:didReceiveXmlResult:withId:"), dataManSystem.Handle, xml.Handle, resultId);
 		}
 
 		// @optional -(void)dataManSystem:(CDMDataManSystem * _Nonnull)dataManSystem didReceiveImageGraphics:(NSObject * _Nonnull)graphics withId:(NSInteger)resultId;
@@ -46,7 +49,10 @@ namespace MIBEBEX
 				throw new ArgumentNullException ("dataManSystem");
 			if (graphics == null)
 				throw new ArgumentNullException ("graphics");
-			global::ApiDefinition.Messaging.void_objc_msgSend_IntPtr_IntPtr_int (((INativeObject) This).Handle, Selector.GetHandle ("dataManSystem:didReceiveImageGraphics:withId:"), dataManSystem.Handle, graphics.Handle, resultId);
+			if (IntPtr.Size == 8)
+				global::ApiDefinition.Messaging.void_objc_msgSend_IntPtr_IntPtr_Int64 (((INativeObject) This).Handle, Selector.GetHandle ("dataManSystem:didReceiveImageGraphics:withId:"), dataManSystem.Handle, graphics.Handle, (long) resultId);
+			else
+				global::ApiDefinition.Messaging.void_objc_msgSend_IntPtr_IntPtr_int (((INativeObject) This).Handle, Selector.GetHandle ("dataManSystem:didReceiveImageGraphics:withId:"), dataManSystem.Handle, graphics.Handle, resultId);
 		}
 
 		// @optional -(void)dataManSystem:(CDMDataManSystem * _Nonnull)dataManSystem didReceiveTrainingResult:(NSString * _Nonnull)trainingResult;
@@ -126,7 +132,10 @@ namespace MIBEBEX
 			if (readString == null)
 				throw new ArgumentNullException ("readString");
 			IntPtr nsstring2 = NSString.CreateNative (readString);
-			global::ApiDefinition.Messaging.void_objc_msgSend_IntPtr_IntPtr_int (this.Handle, Selector.GetHandle ("dataManSystem:didReceiveReadString:withId:"), dataManSystem.Handle, nsstring2, resultId);
+			if (IntPtr.Size == 8)
+				global::ApiDefinition.Messaging.void_objc_msgSend_IntPtr_IntPtr_Int64 (this.Handle, Selector.GetHandle ("dataManSystem:didReceiveReadString:withId:"), dataManSystem.Handle, nsstring2, (long) resultId);
+			else
+				global::ApiDefinition.Messaging.void_objc_msgSend_IntPtr_IntPtr_int (this.Handle, Selector.GetHandle ("dataManSystem:didReceiveReadString:withId:"), dataManSystem.Handle, nsstring2, resultId);
 			NSString.ReleaseNative (nsstring2);
 		}
 
@@ -138,7 +147,10 @@ namespace MIBEBEX
 				throw new ArgumentNullException ("dataManSystem");
 			if (image == null)
 				throw new ArgumentNullException ("image");
-			global::ApiDefinition.Messaging.void_objc_msgSend_IntPtr_IntPtr_int (this.Handle, Selector.GetHandle ("dataManSystem:didReceiveImage:withId:"), dataManSystem.Handle, image.Handle, resultId);
+			if (IntPtr.Size == 8)
+				global::ApiDefinition.Messaging.void_objc_msgSend_IntPtr_IntPtr_Int64 (this.Handle, Selector.GetHandle ("dataManSystem:didReceiveImage:withId:"), dataManSystem.Handle, image.Handle, (long) resultId);
+			else
+				global::ApiDefinition.Messaging.void_objc_msgSend_IntPtr_IntPtr_int (this.Handle, Selector.GetHandle ("dataManSystem:didReceiveImage:withId:"), dataManSystem.Handle, image.Handle, resultId);
 		}
 	}
 

@@ -125,10 +125,17 @@ namespace MIBEBEX
 				throw new ArgumentNullException ("binaryPayload");
 			IntPtr nspayload = NSString.CreateNative (payload);
 			IsDirectBinding = GetType ().Assembly == global::ApiDefinition.Messaging.this_assembly;
-			if (IsDirectBinding)
-				InitializeHandle (global::ApiDefinition.Messaging.IntPtr_objc_msgSend_int_int_IntPtr_IntPtr (this.Handle, Selector.GetHandle ("initWithResponseId:status:payload:binaryPayload:"), responseId, status, nspayload, binaryPayload.Handle), "initWithResponseId:status:payload:binaryPayload:");
-			else
-				InitializeHandle (global::ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_int_int_IntPtr_IntPtr (this.SuperHandle, Selector.GetHandle ("initWithResponseId:status:payload:binaryPayload:"), responseId, status, nspayload, binaryPayload.Handle), "initWithResponseId:status:payload:binaryPayload:");
+			if (IsDirectBinding) {
+				if (IntPtr.Size == 8)
+					InitializeHandle (global::ApiDefinition.Messaging.IntPtr_objc_msgSend_Int64_Int64_IntPtr_IntPtr (this.Handle, Selector.GetHandle ("initWithResponseId:status:payload:binaryPayload:"), (long) responseId, (long) status, nspayload, binaryPayload.Handle), "initWithResponseId:status:payload:binaryPayload:");
+				else
+					InitializeHandle (global::ApiDefinition.Messaging.IntPtr_objc_msgSend_int_int_IntPtr_IntPtr (this.Handle, Selector.GetHandle ("initWithResponseId:status:payload:binaryPayload:"), responseId, status, nspayload, binaryPayload.Handle), "initWithResponseId:status:payload:binaryPayload:");
+			} else {
+				if (IntPtr.Size == 8)
+					InitializeHandle (global::ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_Int64_Int64_IntPtr_IntPtr (this.SuperHandle, Selector.GetHandle ("initWithResponseId:status:payload:binaryPayload:"), (long) responseId, (long) status, nspayload, binaryPayload.Handle), "initWithResponseId:status:payload:binaryPayload:");
+				else
+					InitializeHandle (global::ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_int_int_IntPtr_IntPtr (this.SuperHandle, Selector.GetHandle ("initWithResponseId:status:payload:binaryPayload:"), responseId, status, nspayload, binaryPayload.Handle), "initWithResponseId:status:payload:binaryPayload:");
+			}
 			NSString.ReleaseNative (nspayload);
 		}
 

@@ -45,6 +45,7 @@ namespace XamarinDataManLibrary.Tests
 				(CDMDataManSystem.DataManSystemWithAccessory (accessory, del), DataManDeviceClass.Accessory),
 				(CDMDataManSystem.DataManSystemOfExternalAccessoryWithDelegate (del), DataManDeviceClass.Accessory),
 				(CDMDataManSystem.DataManSystemWithCameraMode (CDMCameraMode.NoAimer, CDMPreviewOption.Defaults, new UIView (), del), DataManDeviceClass.Camera),
+				(CDMDataManSystem.DataManSystemWithCameraMode (CDMCameraMode.NoAimer, CDMPreviewOption.Defaults, null, del), DataManDeviceClass.Camera),
 			};
 			foreach (var (system, deviceClass) in systems) {
 				Assert.True (system.Connect);
