@@ -62,9 +62,9 @@ namespace MIBEBEX
 				throw new ArgumentNullException ("dataManSystem");
 			if (trainingResult == null)
 				throw new ArgumentNullException ("trainingResult");
-			IntPtr nsstring2 = NSString.CreateNative (trainingResult);
-			global::ApiDefinition.Messaging.void_objc_msgSend_IntPtr_IntPtr (((INativeObject) This).Handle, Selector.GetHandle ("dataManSystem:didReceiveTrainingResult:"), dataManSystem.Handle, nsstring2);
-			NSString.ReleaseNative (nsstring2);
+			IntPtr nstrainingResult = NSString.CreateNative (trainingResult);
+			global::ApiDefinition.Messaging.void_objc_msgSend_IntPtr_IntPtr (((INativeObject) This).Handle, Selector.GetHandle ("dataManSystem:didReceiveTrainingResult:"), dataManSystem.Handle, nstrainingResult);
+			NSString.ReleaseNative (nstrainingResult);
 		}
 
 		// @optional -(void)dataManSystem:(CDMDataManSystem * _Nonnull)dataManSystem didReceiveStatusEvent:(NSObject * _Nonnull)data;
@@ -131,12 +131,12 @@ namespace MIBEBEX
 				throw new ArgumentNullException ("dataManSystem");
 			if (readString == null)
 				throw new ArgumentNullException ("readString");
-			IntPtr nsstring2 = NSString.CreateNative (readString);
+			IntPtr nsreadString = NSString.CreateNative (readString);
 			if (IntPtr.Size == 8)
-				global::ApiDefinition.Messaging.void_objc_msgSend_IntPtr_IntPtr_Int64 (this.Handle, Selector.GetHandle ("dataManSystem:didReceiveReadString:withId:"), dataManSystem.Handle, nsstring2, (long) resultId);
+				global::ApiDefinition.Messaging.void_objc_msgSend_IntPtr_IntPtr_Int64 (this.Handle, Selector.GetHandle ("dataManSystem:didReceiveReadString:withId:"), dataManSystem.Handle, nsreadString, (long) resultId);
 			else
-				global::ApiDefinition.Messaging.void_objc_msgSend_IntPtr_IntPtr_int (this.Handle, Selector.GetHandle ("dataManSystem:didReceiveReadString:withId:"), dataManSystem.Handle, nsstring2, resultId);
-			NSString.ReleaseNative (nsstring2);
+				global::ApiDefinition.Messaging.void_objc_msgSend_IntPtr_IntPtr_int (this.Handle, Selector.GetHandle ("dataManSystem:didReceiveReadString:withId:"), dataManSystem.Handle, nsreadString, resultId);
+			NSString.ReleaseNative (nsreadString);
 		}
 
 		// @required -(void)dataManSystem:(CDMDataManSystem * _Nonnull)dataManSystem didReceiveImage:(UIImage * _Nonnull)image withId:(NSInteger)resultId;
